@@ -678,7 +678,7 @@ namespace prendario_ventas
             Bitmap bmap;
             SendMessage(hHwnd, WM_CAP_EDIT_COPY, 0, 0);
             data = Clipboard.GetDataObject();
-            if (data.GetDataPresent(typeof(Bitmap)))
+            if (data != null && data.GetDataPresent(typeof(Bitmap)))
             {
                 bmap = new Bitmap(picCapture.Width, picCapture.Height);
                 bmap = (Bitmap)data.GetData(typeof(Bitmap));

@@ -26,7 +26,7 @@ namespace prendario_ventas
 				private void frm_Venta_Load(System.Object sender, System.EventArgs e)
 				{
 						KryptonDataGridView1.DataSource = dt;
-						txtCliente.Text = cliente.ToUpper();
+						txtCliente.Text = cCurp.ToUpper();
 				}
 
         System.Data.DataTable DT_TMP;

@@ -20,7 +20,7 @@ namespace prendario_ventas
             stn.Database = "dorronor";
             stn.Host = Interaction.GetSetting("Prendario", "Keys", "server", "");
             stn.Password = "CHANGE_ME";
-            stn.UserName = "postgres";
+            stn.Username = "postgres";
             stn.Timeout = 1000;
             string st;
             st = stn.ConnectionString;
