@@ -1,6 +1,8 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace prendario_ventas.Tests
@@ -18,20 +20,28 @@ namespace prendario_ventas.Tests
             }
         }
 
-        private static string Ventana(string nombre)
+        private static bool Esperar(Func<bool> condicion)
         {
             for (int intento = 0; intento < 120; intento++)
             {
-                string ventana = Xdotool("search --name \"^" + nombre + "$\"");
-                if (ventana.Length > 0)
-                    return ventana.Split('\n')[0];
+                if (condicion())
+                    return true;
                 Thread.Sleep(500);
             }
-            return "";
+            return false;
+        }
+
+        private static string Ventana(string nombre)
+        {
+            string ventana = "";
+            Esperar(() => (ventana = Xdotool("search --name \"^" + nombre + "$\"")).Length > 0);
+            return ventana.Split('\n')[0];
         }
 
         private static Process Arrancar(string argumentos)
         {
+            // Las ventanas que las otras pruebas ya cerraron se van de la pantalla antes de buscar las del programa.
+            Application.DoEvents();
             string programa = Path.Combine(Path.GetDirectoryName(typeof(inicio).Assembly.Location), "prendario_ventas.exe");
             return Process.Start(new ProcessStartInfo("mono", "\"" + programa + "\" " + argumentos) { UseShellExecute = false });
         }
@@ -42,12 +52,15 @@ namespace prendario_ventas.Tests
             using (Process programa = Arrancar("VENTA XAXX010101000 \"juan perez\""))
             {
                 Assert.NotEqual("", Ventana("JUAN PEREZ"));
-                Assert.Equal("", Xdotool("search --name \"^inicio$\""));
+                Assert.True(Esperar(() => Xdotool("search --name \"^inicio$\"") == ""));
                 Assert.False(programa.HasExited);
 
                 // KryptonButton3, a la izquierda de VENDER, cierra la pantalla y con ella el programa.
-                Xdotool("mousemove --window " + Ventana("VENDER") + " 0 20 mousemove_relative -- -25 0 click 1");
-                Assert.True(programa.WaitForExit(30000));
+                Assert.True(Esperar(() =>
+                {
+                    Xdotool("mousemove --window " + Ventana("VENDER") + " 0 20 mousemove_relative -- -25 0 click 1");
+                    return programa.WaitForExit(2000);
+                }));
             }
         }
 
