@@ -10,6 +10,8 @@ if runuser -u postgres -- createdb dorronor 2>/dev/null; then
 fi
 ajustes="$HOME/.mono/registry/CurrentUser/software/vb and vba program settings/prendario/keys"
 mkdir -p "$ajustes" && cp settings/values.xml "$ajustes/values.xml"
-mkdir -p /var/tmp/prendario/fotos "/var/tmp/prendario/cajas/$(id -un)"
-caja="/var/tmp/prendario/cajas/$(id -un)/caja.s3db"
+# Las carpetas de fotos (saveimage) y de caja (home) son las que dicen los ajustes.
+ajuste() { sed -n "s|.*name=\"$1\"[^>]*>\(.*\)</value>.*|\1|p" settings/values.xml; }
+mkdir -p "$(ajuste saveimage)" "$(ajuste home)/$(id -un)"
+caja="$(ajuste home)/$(id -un)/caja.s3db"
 [ -f "$caja" ] || sqlite3 "$caja" < db/caja.sql
