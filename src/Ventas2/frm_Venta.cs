@@ -26,7 +26,7 @@ namespace prendario_ventas
 				private void frm_Venta_Load(System.Object sender, System.EventArgs e)
 				{
 						KryptonDataGridView1.DataSource = dt;
-						txtCliente.Text = cCurp.ToUpper();
+						txtCliente.Text = cliente.ToUpper();
 				}
 
         System.Data.DataTable DT_TMP;

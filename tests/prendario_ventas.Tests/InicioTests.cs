@@ -49,9 +49,9 @@ namespace prendario_ventas.Tests
         [Fact]
         public void Venta_abre_la_pantalla_del_cliente_y_termina_al_cerrarla()
         {
-            using (Process programa = Arrancar("VENTA XAXX010101000 \"juan perez\""))
+            using (Process programa = Arrancar("VENTA xaxx010101000 \"juan perez\""))
             {
-                Assert.NotEqual("", Ventana("JUAN PEREZ"));
+                Assert.NotEqual("", Ventana("XAXX010101000"));
                 Assert.True(Esperar(() => Xdotool("search --name \"^inicio$\"") == ""));
                 Assert.False(programa.HasExited);
 
