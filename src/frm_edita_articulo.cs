@@ -64,6 +64,11 @@ namespace prendario_ventas
                 {
                     components.Dispose();
                 }
+
+                if (disposing && hHwnd != 0)
+                {
+                    closepreviewWindow();
+                }
             }
             finally
             {
@@ -655,6 +660,7 @@ namespace prendario_ventas
             else
             {
                 DestroyWindow(hHwnd);
+                hHwnd = 0;
             }
         }
 
@@ -662,14 +668,15 @@ namespace prendario_ventas
         {
             iDevice = lstDevices.SelectedIndex;
             OpenPreviewWindow();
-            btn_enc.Enabled = false;
-            btn_cap.Enabled = true;
+            btn_enc.Enabled = hHwnd == 0;
+            btn_cap.Enabled = hHwnd != 0;
         }
 
         private void closepreviewWindow()
         {
             SendMessage(hHwnd, WM_CAP_DRIVER_DISCONNECT, -1, 0);
             DestroyWindow(hHwnd);
+            hHwnd = 0;
         }
 
         private void btn_cap_Click(object sender, EventArgs e)
@@ -682,9 +689,11 @@ namespace prendario_ventas
             {
                 bmap = new Bitmap(picCapture.Width, picCapture.Height);
                 bmap = (Bitmap)data.GetData(typeof(Bitmap));
+                picCapture.Image?.Dispose();
                 picCapture.Image = bmap;
-                closepreviewWindow();
             }
+
+            closepreviewWindow();
 
             btn_enc.Enabled = true;
             btn_cap.Enabled = false;
@@ -746,7 +755,7 @@ namespace prendario_ventas
                 System.IO.File.Delete(NombreArchivo);
             }
 
-            picCapture.Image.Save(NombreArchivo);
+            picCapture.Image.Save(NombreArchivo, System.Drawing.Imaging.ImageFormat.Jpeg);
             dt = new DataTable();
             using (var conn = new NpgsqlConnection(Module1.driver()))
             {
@@ -799,9 +808,10 @@ namespace prendario_ventas
             }
 
             using (var conn = new NpgsqlConnection(Module1.driver()))
-            using (var cmd = new NpgsqlCommand("update prendas set estatus ='ENVENTA' where nv = @num", conn))
+            using (var cmd = new NpgsqlCommand("update prendas set estatus ='ENVENTA' where nv = @num and tipo = @tipo", conn))
             {
                 cmd.Parameters.AddWithValue("@num", nv);
+                cmd.Parameters.AddWithValue("@tipo", prendaX.Contains("P") ? 0 : 1);
                 conn.Open();
                 cmd.ExecuteNonQuery();
                 conn.Close();
@@ -912,7 +922,7 @@ namespace prendario_ventas
                 System.IO.File.Delete(NombreArchivo);
             }
 
-            picCapture.Image.Save(NombreArchivo);
+            picCapture.Image.Save(NombreArchivo, System.Drawing.Imaging.ImageFormat.Jpeg);
             dt = new DataTable();
             using (var conn = new NpgsqlConnection(Module1.driver()))
             {
@@ -958,7 +968,8 @@ namespace prendario_ventas
             string s = UploadBitmap.FileName;
             if (s.Length != 0 && System.IO.File.Exists(s))
             {
-                picCapture.Image = Image.FromFile(s);
+                picCapture.Image?.Dispose();
+                picCapture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(s)));
             }
         }
 

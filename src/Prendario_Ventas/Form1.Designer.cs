@@ -284,6 +284,7 @@ namespace prendario_ventas
             if (!editor.IsDisposed)
             {
                 editor.ShowDialog();
+                editor.Dispose();
             }
             TopMost = true;
             TopMost = false;
@@ -304,6 +305,7 @@ namespace prendario_ventas
             if (!editor.IsDisposed)
             {
                 editor.ShowDialog();
+                editor.Dispose();
             }
             TopMost = true;
             TopMost = false;

@@ -34,12 +34,6 @@ namespace prendario_ventas
 				{
 						string prenda = Interaction.InputBox("Numero de Prenda", "", "", -1, -1).ToUpper();
           
-            if (Conversions.ToBoolean(verifica(prenda)))
-            {
-                Interaction.MsgBox("La prenda ya fue ingresada", MsgBoxStyle.OkOnly);
-                return;
-            }
-
             if (prenda.Length == 0)
 						{
 								return;
@@ -58,6 +52,12 @@ namespace prendario_ventas
         
             prenda = Conversions.ToString(Conversion.Val(prenda));
             prenda = x + prenda;
+
+            if (Conversions.ToBoolean(verifica(prenda)))
+            {
+                Interaction.MsgBox("La prenda ya fue ingresada", MsgBoxStyle.OkOnly);
+                return;
+            }
 
 
 						dtt = new System.Data.DataTable();
@@ -89,7 +89,8 @@ namespace prendario_ventas
 								path = My.MyProject.Computer.FileSystem.CombinePath(path, r["foto"].ToString());
 								if (System.IO.File.Exists(path))
 								{
-										pic.Image = System.Drawing.Image.FromFile(path);
+										pic.Image?.Dispose();
+										pic.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(path)));
 								}
 						}
 
@@ -175,15 +176,15 @@ namespace prendario_ventas
 						}
 						try
 						{
-                string ax = Conversions.ToString(this.KryptonDataGridView1.SelectedRows[0].Cells["numero"].Value);
+                DataRow ax = ((DataRowView)this.KryptonDataGridView1.SelectedRows[0].DataBoundItem).Row;
                 var dialog = Interaction.MsgBox("REALMENTE DESEAS ELIMINAR LA VENTA?", MsgBoxStyle.YesNo);
                 if (dialog == MsgBoxResult.Yes){
-                dt.Rows.Remove(dt.Select("numero ='" + ax.Replace("'", "''") + "'")[0]);
+                dt.Rows.Remove(ax);
                 oculta();
                 }
 
 
-            } catch (Exception ex) { }
+            } catch (Exception ex) { Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly); }
 				}
 
 		
@@ -209,6 +210,7 @@ namespace prendario_ventas
 						}
 						catch (Exception ex)
 						{
+								Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
 								return;
 						}
 
@@ -240,7 +242,7 @@ namespace prendario_ventas
 						System.Data.SQLite.SQLiteCommand cm;
 						System.Data.SQLite.SQLiteConnection cn;
 
-						string refe = DateAndTime.Now.ToString("yyMMddHHmmss") + Interaction.GetSetting("Prendario", "keys", "user", "").ToString().Substring(0, 3).ToUpper();
+						string refe = DateAndTime.Now.ToString("yyMMddHHmmss") + Strings.Left(Interaction.GetSetting("Prendario", "keys", "user", "").ToString(), 3).ToUpper();
 						cn = new System.Data.SQLite.SQLiteConnection(Module1.lite_caja());
 
 						string strSQL = "insert into tmp_dinero (operacion,concepto,capital,interes,almacenaje,int_mor,alm_mor,penalizacion,comision,iva,usuario,fecha,hora,contrato,prenda,referencia,tipo,red) ";
@@ -248,6 +250,8 @@ namespace prendario_ventas
 
 						cm = new System.Data.SQLite.SQLiteCommand(strSQL, cn);
 
+						using (cn)
+						using (cm)
 						foreach (DataGridViewRow r in this.KryptonDataGridView1.Rows)
 						{
 								cm.Parameters.Clear();
@@ -383,6 +387,8 @@ namespace prendario_ventas
 						{
 								Interaction.MsgBox("Error al imprimir |" + ex.Message, MsgBoxStyle.OkOnly);
 						}
+            rpt.Close();
+            rpt.Dispose();
 				}
 
 				}

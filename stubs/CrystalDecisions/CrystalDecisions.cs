@@ -107,6 +107,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             Console.Out.Flush();
         }
 
+        // Cierra el reporte: suelta sus datos.
+        public void Close()
+        {
+            datos = null;
+        }
+
         private sealed class ParameterField : IParameterField
         {
             public ParameterField(string name)

@@ -132,6 +132,12 @@ namespace Microsoft.VisualBasic
             return Expression.Split(new[] { Delimiter }, Limit < 0 ? int.MaxValue : Limit, StringSplitOptions.None);
         }
 
+        // Los primeros Length caracteres, o la cadena entera si es mas corta.
+        public static string Left(string str, int Length)
+        {
+            return str == null ? "" : str.Substring(0, Math.Min(Length, str.Length));
+        }
+
         public static string Space(int Number)
         {
             return new string(' ', Number);

@@ -57,8 +57,9 @@ namespace prendario_ventas.Tests
         [Fact]
         public void Editar_y_guardar_pone_la_prenda_a_la_venta()
         {
-            Bd.Limpiar("9206");
+            Bd.Limpiar("9206", "P9206");
             Bd.Prenda("9206", "RELOJES", Reloj, "COMER", precio: 900);
+            Bd.Prenda("P9206", "RELOJES", Reloj, "COMER");
             File.Delete(Foto("9206"));
             using (Form1 catalogo = new Form1())
             {
@@ -74,6 +75,8 @@ namespace prendario_ventas.Tests
             DataRow datos = Bd.Tabla("select cadena, foto, precio, recibio, edito from datos_enventa where numero = '9206'").Rows[0];
             Assert.Equal(new object[] { Reloj + "||DETALLES|-", Path.GetFileName(Foto("9206")), 950.0, "ANA", Bd.Ajuste("user") }, datos.ItemArray);
             Assert.Equal("ENVENTA", Bd.Tabla("select estatus from prendas where numero = '9206'").Rows[0][0]);
+            // La P9206 (mismo nv, tipo 0) sigue por comercializar.
+            Assert.Equal("COMER", Bd.Tabla("select estatus from prendas where numero = 'P9206'").Rows[0][0]);
             Assert.Single(Bd.Tabla("select * from log_kilate where numero = '9206'").Rows);
             Assert.True(File.Exists(Foto("9206")));
 

@@ -126,6 +126,12 @@ namespace prendario_ventas.Tests
                     Assert.Contains("La prenda No existe", usuario.Mensajes[3]);
                     Assert.Equal(5, usuario.Mensajes.Count);
                 }
+                // El mismo numero escrito de otra forma tambien ya esta en la venta.
+                using (Usuario usuario = new Usuario(Usuario.Escribir("09102"), Usuario.Pulsar("OK")))
+                {
+                    venta.btn_nuevo.PerformClick();
+                    Assert.Contains("La prenda ya fue ingresada", usuario.Mensajes[1]);
+                }
                 Assert.Equal(new[] { "9102" }, Columna(venta, "numero"));
             }
         }
@@ -174,6 +180,13 @@ namespace prendario_ventas.Tests
                 Assert.Equal("DESCUENTO", Columna(venta, "cadena")[1]);
                 Assert.Equal("-100", Columna(venta, "precio")[1]);
                 Assert.Equal("900.00", venta.txtTotal.Text);
+
+                // Eliminar el renglon del descuento quita ese renglon, no la prenda.
+                venta.KryptonDataGridView1.Rows[1].Selected = true;
+                using (new Usuario(Usuario.Pulsar("Yes")))
+                    venta.KryptonButton1.PerformClick();
+                Assert.Equal(new[] { "1000" }, Columna(venta, "precio"));
+                Assert.Equal("1000.00", venta.txtTotal.Text);
             }
         }
 

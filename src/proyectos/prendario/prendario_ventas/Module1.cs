@@ -184,11 +184,12 @@ namespace prendario_ventas
         {
             using (NpgsqlConnection nncon = new NpgsqlConnection(driver()))
             {
-                using (NpgsqlCommand adp = new NpgsqlCommand("insert into cuentas (cuenta,fecha,hora,tipo,doc) values(@cuenta,current_date,current_time,@tipo,@doc)", nncon))
+                using (NpgsqlCommand adp = new NpgsqlCommand("insert into cuentas (cuenta,fecha,hora,tipo,doc,importe) values(@cuenta,current_date,current_time,@tipo,@doc,@importe)", nncon))
                 {
                     adp.Parameters.AddWithValue("@cuenta", cuenta);
                     adp.Parameters.AddWithValue("@tipo", tipo);
                     adp.Parameters.AddWithValue("@doc", doc);
+                    adp.Parameters.AddWithValue("@importe", importe);
                     nncon.Open();
                     adp.ExecuteNonQuery();
                     nncon.Close();
