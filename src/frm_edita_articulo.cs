@@ -688,6 +688,7 @@ namespace prendario_ventas
             if (data != null && data.GetDataPresent(typeof(Bitmap)))
             {
                 bmap = new Bitmap(picCapture.Width, picCapture.Height);
+                bmap.Dispose();
                 bmap = (Bitmap)data.GetData(typeof(Bitmap));
                 picCapture.Image?.Dispose();
                 picCapture.Image = bmap;
