@@ -638,7 +638,7 @@ namespace prendario_ventas
             double pp;
             if (Operators.CompareString(catego, "JOYERIA", false) == 0)
             {
-                pp = Conversions.ToDouble(Module1.calcula_precio(txt[0].Text, txt[1].Text, tipo, "MEN"));
+                pp = Conversions.ToDouble(Module1.calcula_precio(Conversion.Val(txt[0].Text), Conversion.Val(txt[1].Text), tipo, "MEN"));
                 if (pp > Conversion.Val(RuntimeHelpers.GetObjectValue(txtPrecio.Tag)))
                 {
                     txtPrecio.Text = pp.ToString("0.00");
@@ -905,7 +905,7 @@ namespace prendario_ventas
                     }
                 }
 
-                preciou = Conversions.ToDouble(Module1.calcula_precio(txt[0].Text, txt[1].Text, tipo, "MEN"));
+                preciou = Conversions.ToDouble(Module1.calcula_precio(Conversion.Val(txt[0].Text), Conversion.Val(txt[1].Text), tipo, "MEN"));
                 difer = dinero - preciou;
                 if (bandera && difer > 0.0d)
                 {

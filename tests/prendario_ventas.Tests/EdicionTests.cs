@@ -160,6 +160,10 @@ namespace prendario_ventas.Tests
                 Assert.Equal(Module1.calcula_precio("18", "12", "ORO", "MEN"), editor.txtPrecio.Text);
                 campos[1].Text = "1";
                 Assert.True(Conversion.Val(editor.txtPrecio.Text) >= 5000);
+                // Borrar el kilataje para escribir otro deja el precio como estaba.
+                string precio = editor.txtPrecio.Text;
+                campos[0].Text = "";
+                Assert.Equal(precio, editor.txtPrecio.Text);
             }
         }
     }
