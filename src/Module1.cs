@@ -22,9 +22,7 @@ namespace prendario_ventas
             stn.Password = "CHANGE_ME";
             stn.Username = "postgres";
             stn.Timeout = 1000;
-            string st;
-            st = stn.ConnectionString;
-            return st;
+            return stn.ConnectionString;
         }
 
         public static string[] readAutorizacion(string file)
@@ -41,14 +39,12 @@ namespace prendario_ventas
 
             while (indice < 2)
             {
-                indice = checked(indice + 1);
+                indice++;
                 datosout = new StringBuilder();
                 data_bytes = Convert.FromBase64String(datos);
-                byte ibyte;
 
-                foreach (byte ibyte_loopVariable in data_bytes)
+                foreach (byte ibyte in data_bytes)
                 {
-                    ibyte = ibyte_loopVariable;
                     datosout.Append(Strings.ChrW(ibyte));
                 }
                 datos = Convert.ToString(datosout);
@@ -59,49 +55,47 @@ namespace prendario_ventas
 
         public static bool VerificaAuto(string quien, string Operacion, double precio, string contrato, string prenda, string[] auto)
         {
-            byte[] valarr;
-            MD5CryptoServiceProvider resul;
-            string ba;
+            byte[] hash;
+            MD5CryptoServiceProvider md5;
 
             string sucursal;
-            string usuario;
             string fecha;
             string operacion;
-            string einicio;
+            string referenciaEsperada;
             double monto;
-            string eca;
-            string ec = auto[8];
+            string prendaAuto;
+            string contratoAuto = auto[8];
             string referencia = auto[9];
 
-            string ea = auto[0];
+            string quienAuto = auto[0];
 
             string user = auto[1];
             sucursal = auto[2];
             fecha = auto[4];
             operacion = auto[5];
             monto = Convert.ToDouble(auto[6]);
-            eca = auto[7];
+            prendaAuto = auto[7];
 
-            einicio = Interaction.GetSetting("Prendario", "Keys", "sucursal", "").ToUpper();
-            einicio = einicio + "<>" + DateAndTime.Now.ToString("yyyy-MM-dd");
-            resul = new MD5CryptoServiceProvider();
-            valarr = resul.ComputeHash(Encoding.UTF8.GetBytes(einicio)); ;
-            einicio = "";
+            referenciaEsperada = Interaction.GetSetting("Prendario", "Keys", "sucursal", "").ToUpper();
+            referenciaEsperada = referenciaEsperada + "<>" + DateAndTime.Now.ToString("yyyy-MM-dd");
+            md5 = new MD5CryptoServiceProvider();
+            hash = md5.ComputeHash(Encoding.UTF8.GetBytes(referenciaEsperada));
+            referenciaEsperada = "";
 
-            foreach (byte ivalor in valarr)
+            foreach (byte ivalor in hash)
             {
-                einicio += ivalor.ToString("X2");
+                referenciaEsperada += ivalor.ToString("X2");
             }
 
-            if (string.Compare(ea.ToUpper(), quien.ToUpper(), false) == 0)
+            if (string.Compare(quienAuto.ToUpper(), quien.ToUpper(), false) == 0)
             {
                 if (string.Compare(Operacion.ToUpper(), operacion.ToUpper(), false) == 0)
                 {
                     if (precio == monto)
                     {
-                        if (string.Compare(contrato.ToUpper(), ec.ToUpper(), false) == 0)
+                        if (string.Compare(contrato.ToUpper(), contratoAuto.ToUpper(), false) == 0)
                         {
-                            if (string.Compare(prenda.ToUpper(), eca.ToUpper(), false) == 0)
+                            if (string.Compare(prenda.ToUpper(), prendaAuto.ToUpper(), false) == 0)
                             {
                                 if (string.Compare(Interaction.GetSetting("Prendario", "Keys", "user", "").ToUpper(), user.ToUpper(), false) == 0)
                                 {
@@ -109,7 +103,7 @@ namespace prendario_ventas
                                     {
                                         if (string.Compare(DateAndTime.Now.ToString("yyyy-MM-dd"), fecha, false) == 0)
                                         {
-                                            if (string.Compare(referencia.ToUpper(), einicio.ToUpper(), false) == 0)
+                                            if (string.Compare(referencia.ToUpper(), referenciaEsperada.ToUpper(), false) == 0)
                                             {
                                                 return true;
                                             }
@@ -184,14 +178,14 @@ namespace prendario_ventas
         {
             using (NpgsqlConnection nncon = new NpgsqlConnection(driver()))
             {
-                using (NpgsqlCommand adp = new NpgsqlCommand("insert into cuentas (cuenta,fecha,hora,tipo,doc,importe) values(@cuenta,current_date,current_time,@tipo,@doc,@importe)", nncon))
+                using (NpgsqlCommand cmd = new NpgsqlCommand("insert into cuentas (cuenta,fecha,hora,tipo,doc,importe) values(@cuenta,current_date,current_time,@tipo,@doc,@importe)", nncon))
                 {
-                    adp.Parameters.AddWithValue("@cuenta", cuenta);
-                    adp.Parameters.AddWithValue("@tipo", tipo);
-                    adp.Parameters.AddWithValue("@doc", doc);
-                    adp.Parameters.AddWithValue("@importe", importe);
+                    cmd.Parameters.AddWithValue("@cuenta", cuenta);
+                    cmd.Parameters.AddWithValue("@tipo", tipo);
+                    cmd.Parameters.AddWithValue("@doc", doc);
+                    cmd.Parameters.AddWithValue("@importe", importe);
                     nncon.Open();
-                    adp.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                     nncon.Close();
                 }
             }
@@ -202,26 +196,26 @@ namespace prendario_ventas
             string idu = System.Guid.NewGuid().ToString();
             using (NpgsqlConnection nncon = new NpgsqlConnection(driver()))
             {
-                using (NpgsqlCommand adp = new NpgsqlCommand("insert into deudas (concepto,referencia,usuario,fecha,hora,deudor,importe,tipo) values(@concepto,@ref,@user,current_date,current_time,@deudor,@importe,@tipo)", nncon))
+                using (NpgsqlCommand cmd = new NpgsqlCommand("insert into deudas (concepto,referencia,usuario,fecha,hora,deudor,importe,tipo) values(@concepto,@ref,@user,current_date,current_time,@deudor,@importe,@tipo)", nncon))
                 {
-                    adp.Parameters.AddWithValue("@concepto", concepto);
-                    adp.Parameters.AddWithValue("@ref", idu);
-                    adp.Parameters.AddWithValue("@user", usuario);
-                    adp.Parameters.AddWithValue("@deudor", deudor);
-                    adp.Parameters.AddWithValue("@importe", importe);
-                    adp.Parameters.AddWithValue("@tipo", tipo);
+                    cmd.Parameters.AddWithValue("@concepto", concepto);
+                    cmd.Parameters.AddWithValue("@ref", idu);
+                    cmd.Parameters.AddWithValue("@user", usuario);
+                    cmd.Parameters.AddWithValue("@deudor", deudor);
+                    cmd.Parameters.AddWithValue("@importe", importe);
+                    cmd.Parameters.AddWithValue("@tipo", tipo);
                     nncon.Open();
-                    adp.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                     nncon.Close();
-                    adp.CommandText = "select id from deudas where referencia =  @ref";
+                    cmd.CommandText = "select id from deudas where referencia =  @ref";
                     nncon.Open();
-                    idu = Conversions.ToString(adp.ExecuteScalar());
+                    idu = Conversions.ToString(cmd.ExecuteScalar());
                     nncon.Close();
-                    adp.CommandText = "update deudas set referencia = @refe where id = @id";
-                    adp.Parameters.AddWithValue("@refe", referencia);
-                    adp.Parameters.AddWithValue("@id", idu);
+                    cmd.CommandText = "update deudas set referencia = @refe where id = @id";
+                    cmd.Parameters.AddWithValue("@refe", referencia);
+                    cmd.Parameters.AddWithValue("@id", idu);
                     nncon.Open();
-                    adp.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                     nncon.Close();
                 }
             }
@@ -233,12 +227,12 @@ namespace prendario_ventas
         {
             using (NpgsqlConnection nncon = new NpgsqlConnection(driver()))
             {
-                using (NpgsqlCommand adp = new NpgsqlCommand("update prendas set prestamo = @prestamo where numero =@num", nncon))
+                using (NpgsqlCommand cmd = new NpgsqlCommand("update prendas set prestamo = @prestamo where numero =@num", nncon))
                 {
-                    adp.Parameters.AddWithValue("@prestamo", prestamo);
-                    adp.Parameters.AddWithValue("@num", prenda);
+                    cmd.Parameters.AddWithValue("@prestamo", prestamo);
+                    cmd.Parameters.AddWithValue("@num", prenda);
                     nncon.Open();
-                    adp.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                     nncon.Close();
                 }
             }
