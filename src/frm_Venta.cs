@@ -40,20 +40,20 @@ namespace prendario_ventas
 						}
 
 						System.Data.DataTable dtt = null;
-            string x = prenda.Substring(0, 1);
-            if (x == "P")
+            string prefijo = prenda.Substring(0, 1);
+            if (prefijo == "P")
             {
                 prenda = prenda.Substring(1, prenda.Length-1);
             }
             else
             {
-                x = "";
+                prefijo = "";
             }
         
             prenda = Conversions.ToString(Conversion.Val(prenda));
-            prenda = x + prenda;
+            prenda = prefijo + prenda;
 
-            if (Conversions.ToBoolean(verifica(prenda)))
+            if (verifica(prenda))
             {
                 Interaction.MsgBox("La prenda ya fue ingresada", MsgBoxStyle.OkOnly);
                 return;
@@ -104,12 +104,11 @@ namespace prendario_ventas
 						txtPrecio.Text = r["Precio"].ToString();
 
 						txtNum.Text = r["numero"].ToString();
-						r = null;
 
             DT_TMP = dtt;
 				}
 
-				private object verifica(object numero)
+				private bool verifica(string numero)
 				{
 						foreach (DataGridViewRow row in this.KryptonDataGridView1.Rows)
 						{
@@ -176,10 +175,10 @@ namespace prendario_ventas
 						}
 						try
 						{
-                DataRow ax = ((DataRowView)this.KryptonDataGridView1.SelectedRows[0].DataBoundItem).Row;
+                DataRow fila = ((DataRowView)this.KryptonDataGridView1.SelectedRows[0].DataBoundItem).Row;
                 var dialog = Interaction.MsgBox("REALMENTE DESEAS ELIMINAR LA VENTA?", MsgBoxStyle.YesNo);
                 if (dialog == MsgBoxResult.Yes){
-                dt.Rows.Remove(ax);
+                dt.Rows.Remove(fila);
                 oculta();
                 }
 
@@ -242,7 +241,7 @@ namespace prendario_ventas
 						System.Data.SQLite.SQLiteCommand cm;
 						System.Data.SQLite.SQLiteConnection cn;
 
-						string refe = DateAndTime.Now.ToString("yyMMddHHmmss") + Strings.Left(Interaction.GetSetting("Prendario", "keys", "user", "").ToString(), 3).ToUpper();
+						string refe = DateAndTime.Now.ToString("yyMMddHHmmss") + Strings.Left(Interaction.GetSetting("Prendario", "keys", "user", ""), 3).ToUpper();
 						cn = new System.Data.SQLite.SQLiteConnection(Module1.lite_caja());
 
 						string strSQL = "insert into tmp_dinero (operacion,concepto,capital,interes,almacenaje,int_mor,alm_mor,penalizacion,comision,iva,usuario,fecha,hora,contrato,prenda,referencia,tipo,red) ";
@@ -267,36 +266,36 @@ namespace prendario_ventas
 										registroVenta(Conversions.ToDouble(r.Cells["precio"].Value), Conversions.ToString(r.Cells["numero"].Value), Conversions.ToString(r.Cells["cadena"].Value), refe);
 
 										// INICIO DE CALCULOS DE FECHAS
-										double[] a = CALCULOS_VENTA(Conversions.ToString(r.Cells["numero"].Value), Conversions.ToDouble(r.Cells["precio"].Value));
+										double[] aVenta = CALCULOS_VENTA(Conversions.ToString(r.Cells["numero"].Value), Conversions.ToDouble(r.Cells["precio"].Value));
 										cm.Parameters.AddWithValue("@operacion", "VENTA");
 										cm.Parameters.AddWithValue("@concepto", r.Cells["numero"].Value + " - " + r.Cells["cadena"].Value);
-										cm.Parameters.AddWithValue("@importe", a[0]);
-										cm.Parameters.AddWithValue("@int", a[1]);
-										cm.Parameters.AddWithValue("@alm", a[2]);
-										cm.Parameters.AddWithValue("@int_m", a[3]);
-										cm.Parameters.AddWithValue("@alm_m", a[4]);
-										cm.Parameters.AddWithValue("@comi", a[5]);
-										cm.Parameters.AddWithValue("@iva", a[7]);
+										cm.Parameters.AddWithValue("@importe", aVenta[0]);
+										cm.Parameters.AddWithValue("@int", aVenta[1]);
+										cm.Parameters.AddWithValue("@alm", aVenta[2]);
+										cm.Parameters.AddWithValue("@int_m", aVenta[3]);
+										cm.Parameters.AddWithValue("@alm_m", aVenta[4]);
+										cm.Parameters.AddWithValue("@comi", aVenta[5]);
+										cm.Parameters.AddWithValue("@iva", aVenta[7]);
 										cm.Parameters.AddWithValue("@user", Interaction.GetSetting("prendario", "keys", "user", ""));
 										cm.Parameters.AddWithValue("@fecha", DateAndTime.Now.ToString("yyyy-MM-dd"));
 										cm.Parameters.AddWithValue("@hora", DateAndTime.Now.ToString("HH:mm:ss"));
-										cm.Parameters.AddWithValue("@cont", a[8]);
+										cm.Parameters.AddWithValue("@cont", aVenta[8]);
 										cm.Parameters.AddWithValue("@pren", r.Cells["numero"].Value);
 										cm.Parameters.AddWithValue("@ref", refe);
-										cm.Parameters.AddWithValue("@red", a[6]);
+										cm.Parameters.AddWithValue("@red", aVenta[6]);
 
 										cn.Open();
 										cm.ExecuteNonQuery();
 										cn.Close();
 
-										int i = 1;
+										int tipo = 1;
                     using (NpgsqlConnection cn1 = new NpgsqlConnection(Module1.driver()))
                     {
 										int num = 1;
-										if (r.Cells["numero"].Value.ToString().ToString().Contains("P"))
+										if (r.Cells["numero"].Value.ToString().Contains("P"))
 										{
 												num = (int)Math.Round(Conversion.Val(r.Cells["numero"].Value.ToString().Replace("P", "")));
-												i = 0;
+												tipo = 0;
 										}
 										else
 										{
@@ -306,7 +305,7 @@ namespace prendario_ventas
                     using (NpgsqlCommand cm1 = new NpgsqlCommand("delete from prendas_h where nv = @num and tipo = @tipo", cn1))
                     {
 												cm1.Parameters.AddWithValue("@num", num);
-												cm1.Parameters.AddWithValue("@tipo", i);
+												cm1.Parameters.AddWithValue("@tipo", tipo);
 												cn1.Open();
 												cm1.ExecuteNonQuery();
 												cn1.Close();
@@ -562,7 +561,7 @@ namespace prendario_ventas
               cm.Parameters.AddWithValue("@numero", prenda);
 
               cn.Open();
-              refe = Conversions.ToString((object)cm.ExecuteScalar());
+              refe = Conversions.ToString(cm.ExecuteScalar());
               cn.Close();
 						}
             print_ticket(refe);
