@@ -31,7 +31,7 @@ namespace prendario_ventas
         public static extern int capCreateCaptureWindowA([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpszWindowName, int dwStyle, int x, int y, int nWidth, short nHeight, int hWndParent, int nID);
         [DllImport("avicap32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
         public static extern bool capGetDriverDescriptionA(short wDriver, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpszName, int cbName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpszVer, int cbVer);
-        private const short WM_CAP = ((short)0x400);
+        private const short WM_CAP = 0x400;
         private const int WM_CAP_DRIVER_CONNECT = WM_CAP + 10;
         private const int WM_CAP_DRIVER_DISCONNECT = WM_CAP + 11;
         private const int WM_CAP_EDIT_COPY = WM_CAP + 30;
@@ -494,13 +494,13 @@ namespace prendario_ventas
             int i = 0;
             do
             {
-                ret = capGetDriverDescriptionA(checked((short)i), ref strName, 100, ref strVer, 100);
+                ret = capGetDriverDescriptionA((short)i, ref strName, 100, ref strVer, 100);
                 if (ret)
                 {
                     lstDevices.Items.Add(strName.Trim());
                 }
 
-                i = checked(i + 1);
+                i++;
             }
             while (ret);
 
@@ -518,12 +518,10 @@ namespace prendario_ventas
             {
                 carga_prenda(prenda, cant);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox("Error. Intente denuevo");
                 Close();
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -541,9 +539,9 @@ namespace prendario_ventas
                 rs = cmd.ExecuteReader();
                 rs.Read();
                 datos = Strings.Split(Conversions.ToString(rs["descripcion"]), "||");
-                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(rs["precio"])))
+                if (Information.IsDBNull(rs["precio"]))
                 {
-                    txtPrecio.Text = Conversions.ToString(0);
+                    txtPrecio.Text = "0";
                 }
                 else
                 {
@@ -626,8 +624,7 @@ namespace prendario_ventas
             lbl[3].Parent = Panel1;
             lbl[3].Top = 120;
             lbl[3].Left = 10;
-            int loopTo = checked(txt.Length - 1);
-            for (int i = 0; i <= loopTo; i = checked(i + 1))
+            for (int i = 0; i < txt.Length; i++)
             {
                 txt[i].Width = 250;
             }
@@ -639,7 +636,7 @@ namespace prendario_ventas
             if (Operators.CompareString(catego, "JOYERIA", false) == 0)
             {
                 pp = Conversions.ToDouble(Module1.calcula_precio(Conversion.Val(txt[0].Text), Conversion.Val(txt[1].Text), tipo, "MEN"));
-                if (pp > Conversion.Val(RuntimeHelpers.GetObjectValue(txtPrecio.Tag)))
+                if (pp > Conversion.Val(txtPrecio.Tag))
                 {
                     txtPrecio.Text = pp.ToString("0.00");
                 }
@@ -687,8 +684,6 @@ namespace prendario_ventas
             data = Clipboard.GetDataObject();
             if (data != null && data.GetDataPresent(typeof(Bitmap)))
             {
-                bmap = new Bitmap(picCapture.Width, picCapture.Height);
-                bmap.Dispose();
                 bmap = (Bitmap)data.GetData(typeof(Bitmap));
                 picCapture.Image?.Dispose();
                 picCapture.Image = bmap;
@@ -702,7 +697,7 @@ namespace prendario_ventas
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            if (Conversion.Val(txtPrecio.Text) < Conversion.Val(RuntimeHelpers.GetObjectValue(txtPrecio.Tag)))
+            if (Conversion.Val(txtPrecio.Text) < Conversion.Val(txtPrecio.Tag))
             {
                 Interaction.MsgBox("No Puedes Bajar el Precio de un Articulo sin Autorizacion");
             }
@@ -716,12 +711,12 @@ namespace prendario_ventas
         {
             StringBuilder cad;
             DataTable dt;
-            double k;
+            double gramosSalida;
             string NombreArchivo, nom;
-            double p;
+            double kilateSalida;
             int nv;
             double dinero;
-            string y = "";
+            string usuario = "";
             dinero = 0.0d;
             using (var conn = new NpgsqlConnection(Module1.driver()))
             using (var cmd = new NpgsqlCommand("select usuario,prestamo from bolsa_prenda where numero = @num limit 1", conn))
@@ -730,7 +725,7 @@ namespace prendario_ventas
                 conn.Open();
                 var rs = cmd.ExecuteReader();
                 rs.Read();
-                y = rs["Usuario"].ToString();
+                usuario = rs["Usuario"].ToString();
                 dinero = Conversions.ToDouble(rs["Prestamo"].ToString());
                 conn.Close();
             }
@@ -743,13 +738,12 @@ namespace prendario_ventas
 
             cad = new StringBuilder();
             cad.Append("CATEGORIA|").Append(catego).Append("||SUBCATEGORIA|").Append(tipo).Append("||");
-            int loopTo = 3;
-            for (int i = 0; i <= loopTo; i = checked(i + 1))
+            for (int i = 0; i < txt.Length; i++)
                 cad.Append(lbl[i].Text).Append("|").Append(txt[i].Text).Append("||");
             cad.Append("-").Replace("||-", "");
             NombreArchivo = Interaction.GetSetting("Prendario", "keys", "saveimage", "");
-            var sucursalK = Interaction.GetSetting("Prendario", "keys", "sucursal", "");
-            nom = sucursalK + "_" + prenda + ".jpg";
+            var sucursal = Interaction.GetSetting("Prendario", "keys", "sucursal", "");
+            nom = sucursal + "_" + prenda + ".jpg";
             NombreArchivo = My.MyProject.Computer.FileSystem.CombinePath(NombreArchivo, nom);
             if (System.IO.File.Exists(NombreArchivo))
             {
@@ -785,7 +779,7 @@ namespace prendario_ventas
                     cmd.Parameters.AddWithValue("@cadena", cad.ToString());
                     cmd.Parameters.AddWithValue("@foto", nom);
                     cmd.Parameters.AddWithValue("@precio", Conversion.Val(txtPrecio.Text));
-                    cmd.Parameters.AddWithValue("@recibio", y);
+                    cmd.Parameters.AddWithValue("@recibio", usuario);
                     cmd.Parameters.AddWithValue("@edito", Interaction.GetSetting("Prendario", "Keys", "User", ""));
                     conn.Open();
                     cmd.ExecuteNonQuery();
@@ -793,19 +787,18 @@ namespace prendario_ventas
                 }
             }
 
-            nv = 0;
             if (cantidad == 1 && prenda.Contains("P"))
             {
                 prenda = prenda.Replace("P", "");
             }
 
-            nv = checked((int)Math.Round(Conversion.Val(prenda)));
-            p = 0.0d;
-            k = 0.0d;
+            nv = (int)Math.Round(Conversion.Val(prenda));
+            kilateSalida = 0.0d;
+            gramosSalida = 0.0d;
             if (Operators.CompareString(catego, "JOYERIA", false) == 0)
             {
-                p = Conversion.Val(txt[0].Text);
-                k = Conversion.Val(txt[1].Text);
+                kilateSalida = Conversion.Val(txt[0].Text);
+                gramosSalida = Conversion.Val(txt[1].Text);
             }
 
             using (var conn = new NpgsqlConnection(Module1.driver()))
@@ -825,8 +818,8 @@ namespace prendario_ventas
                 cmd.CommandText = "insert into log_kilate (numero,k_entrada,g_entrada,k_salida,g_salida,fecha_e,fecha_s) values(@num,@ke,@ge,@ks,@gs,current_date,current_date)";
                 cmd.Parameters.AddWithValue("@ke", kilate);
                 cmd.Parameters.AddWithValue("@ge", gramos);
-                cmd.Parameters.AddWithValue("@ks", p);
-                cmd.Parameters.AddWithValue("@gs", k);
+                cmd.Parameters.AddWithValue("@ks", kilateSalida);
+                cmd.Parameters.AddWithValue("@gs", gramosSalida);
                 conn.Open();
                 cmd.ExecuteNonQuery();
                 conn.Close();
@@ -840,7 +833,7 @@ namespace prendario_ventas
             bool bandera = false;
             DataTable dt;
             double dinero;
-            string y = "";
+            string usuario = "";
             dinero = 0.0d;
             using (var conn = new NpgsqlConnection(Module1.driver()))
             using (var cmd = new NpgsqlCommand("select usuario,prestamo from bolsa_prenda where numero = @num limit 1", conn))
@@ -849,7 +842,7 @@ namespace prendario_ventas
                 conn.Open();
                 var rs = cmd.ExecuteReader();
                 rs.Read();
-                y = rs["Usuario"].ToString();
+                usuario = rs["Usuario"].ToString();
                 dinero = Conversions.ToDouble(rs["Prestamo"].ToString());
                 conn.Close();
             }
@@ -909,15 +902,15 @@ namespace prendario_ventas
                 difer = dinero - preciou;
                 if (bandera && difer > 0.0d)
                 {
-                    cad = Conversions.ToString(Module1.Nuevadeuda("Mala Valuacion", Interaction.GetSetting("Prendario", "Keys", "User", ""), y, difer, prenda, "Cargo"));
+                    cad = Conversions.ToString(Module1.Nuevadeuda("Mala Valuacion", Interaction.GetSetting("Prendario", "Keys", "User", ""), usuario, difer, prenda, "Cargo"));
                     Module1.nuevaCuenta(difer, "ABONO", "3001D", cad);
                     Module1.ActualizaPrestamo(prenda, preciou);
                 }
             }
 
             string NombreArchivo = Interaction.GetSetting("Prendario", "keys", "saveimage", "");
-            var sucursalD = Interaction.GetSetting("Prendario", "keys", "sucursal", "");
-            NombreArchivo = My.MyProject.Computer.FileSystem.CombinePath(NombreArchivo, sucursalD + "_" + Conversions.ToString(prenda) + ".jpg");
+            var sucursal = Interaction.GetSetting("Prendario", "keys", "sucursal", "");
+            NombreArchivo = My.MyProject.Computer.FileSystem.CombinePath(NombreArchivo, sucursal + "_" + Conversions.ToString(prenda) + ".jpg");
             if (System.IO.File.Exists(NombreArchivo))
             {
                 System.IO.File.Delete(NombreArchivo);

@@ -81,20 +81,4 @@ namespace Microsoft.VisualBasic.CompilerServices
             return Conversions.ToDouble(Left ?? 0) / Conversions.ToDouble(Right ?? 0);
         }
     }
-
-    public sealed class ProjectData
-    {
-        [ThreadStatic]
-        private static Exception error;
-
-        public static void SetProjectError(Exception ex)
-        {
-            error = ex;
-        }
-
-        public static void ClearProjectError()
-        {
-            error = null;
-        }
-    }
 }
