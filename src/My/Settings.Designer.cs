@@ -39,19 +39,13 @@ namespace prendario_ventas.My
 
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    Monitor.Enter(RuntimeHelpers.GetObjectValue(obj));
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
                             global::prendario_ventas.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        Monitor.Exit(RuntimeHelpers.GetObjectValue(obj));
                     }
                 }
                 return defaultInstance;
