@@ -17,15 +17,15 @@ namespace prendario_ventas
 		private void KryptonButton1_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog ofd;
-			string carpeta = "";
+			string archivo = "";
 			ofd = new OpenFileDialog();
 			ofd.Filter = "Certificado|*.ml";
 			ofd.ShowDialog();
-			carpeta = ofd.FileName;
-			if (carpeta.Length == 0)
+			archivo = ofd.FileName;
+			if (archivo.Length == 0)
 				return;
-			TextBox1.Text = carpeta;
-			autor = Module1.readAutorizacion(carpeta);
+			TextBox1.Text = archivo;
+			autor = Module1.readAutorizacion(archivo);
 			txtQuien.Text = autor[0];
 			txtOp.Text = autor[5];
 			txtMonto.Text = autor[6];
@@ -38,7 +38,7 @@ namespace prendario_ventas
 			if (Module1.VerificaAuto(txtQuien.Text, txtOp.Text, Conversion.Val(txtMonto.Text), txtCont.Text, txtPren.Text, autor))
 			{
 				DialogResult = DialogResult.OK;
-				switch (txtOp.Text ?? "")
+				switch (txtOp.Text)
 				{
 					case "EDICION":
 						{
